@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using Sodalite.Api;
 using System.IO;
 using System.Reflection;
@@ -20,6 +21,7 @@ namespace TalsaRa.Ruger_MK4_Lite
         /// relative to it, so they must ship beside the DLL.
         /// </summary>
         public static string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+        internal static new ManualLogSource Logger;
 
         public Ruger_MK4_LitePlugin()
         {
